@@ -29,6 +29,7 @@ namespace Dralazo.Sessions.Tests
 
       Assert.Equal(new[] { 1, 2 }, callback.Ids);
       Assert.NotEmpty(callback.Tokens[0]);
+      Assert.NotEmpty(callback.Tokens[1]);
       Assert.NotEqual(callback.Tokens[0], callback.Tokens[1]);
       var stored = gateway.GetSessionByToken(callback.Tokens[1]);
       Assert.IsType<RootSession>(stored);
